@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Agilent.B1500.Analysis.Methods.ServiceInterface
+{
+	/// <summary>
+	/// 指定されたスカラーデータが見つからない場合をカバーする。
+	/// </summary>
+	/// <version>2.0.0</version>
+	[Serializable]
+	public class ScalarDataNotFoundException : DataNotFoundException 
+	{
+		/// <summary>
+		/// <see cref="ScalarDataNotFoundException"/> クラスの新しいインスタンスを初期化します。
+		/// </summary>
+		/// <param name="name">問題となったデータの名前。</param>
+		public ScalarDataNotFoundException(string name) : base(name)
+		{
+		}
+
+		/// <summary>
+		/// <see cref="ScalarDataNotFoundException"/> クラスの新しいインスタンスを初期化します。
+		/// </summary>
+		/// <param name="info">例外に関する情報を保持している <see cref="SerializaionInfo" />。</param>
+		/// <param name="context">転送元や転送先に関する情報を含む <see cref="StreamingContext" />。</param>
+		public ScalarDataNotFoundException(SerializationInfo info, StreamingContext context) : base (info, context)
+		{
+		}
+	}
+}

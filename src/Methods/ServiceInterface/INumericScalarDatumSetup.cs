@@ -1,0 +1,8 @@
+using Agilent.B1500.DataModels;
+
+namespace Agilent.B1500.Analysis.Methods.ServiceInterface {
+	public interface INumericScalarDatumSetup {
+		IDatumDescriptor Descriptor { get; }
+		IQualifiedDouble GetData();
+	}
+}

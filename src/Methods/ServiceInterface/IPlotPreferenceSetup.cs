@@ -1,0 +1,5 @@
+namespace Agilent.B1500.Analysis.Methods.ServiceInterface {
+	public interface IPlotPreferenceSetup {
+		IPlotPreference[] Y { get; }
+	}
+}
