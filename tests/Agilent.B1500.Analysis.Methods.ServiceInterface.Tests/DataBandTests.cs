@@ -3,7 +3,7 @@ using Xunit;
 
 public class DataBandTests
 {
-	private static DataBandSet Collect(params double[] values)
+	internal static DataBandSet Collect(params double[] values)
 	{
 		DataBandSet set = DataBandSet.Empty;
 		foreach (double value in values)

@@ -22,13 +22,8 @@ public class NormalizationTests
 	[Fact]
 	public void DataEnvelopeBecomesTheAxisRange()
 	{
-		DataBandSet bands = DataBandSet.Empty;
 		double[] values = { 0.001, 0.1, 10 };
-		foreach (double value in values)
-		{
-			bands.Include(value);
-		}
-		DataBand envelope = bands.Envelope;
+		DataBand envelope = DataBandTests.Collect(values).Envelope;
 		double[] normal = Get(ScaleTypeSet.Find("Log"), envelope.Infra, envelope.Supra).Normalize(values);
 		Assert.Equal(new double[] { 0, 0.5, 1 }, normal, (a, b) => Math.Abs(a - b) < 1e-12);
 	}
