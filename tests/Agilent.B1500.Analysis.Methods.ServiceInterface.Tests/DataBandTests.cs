@@ -59,6 +59,9 @@ public class DataBandTests
 		DataBand withEmpty = DataBand.Union(DataBand.Empty, new DataBand(0, 5));
 		Assert.Equal(0, withEmpty.Infra);
 		Assert.Equal(5, withEmpty.Supra);
+		DataBand infiniteWithEmpty = DataBand.Union(new DataBand(double.NegativeInfinity, double.PositiveInfinity, 1, 3), DataBand.Empty);
+		Assert.Equal(1, infiniteWithEmpty.InfraReal);
+		Assert.Equal(3, infiniteWithEmpty.SupraReal);
 	}
 
 	[Fact]

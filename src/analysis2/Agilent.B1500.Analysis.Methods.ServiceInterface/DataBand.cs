@@ -130,7 +130,7 @@ namespace Agilent.B1500.Analysis.Methods.ServiceInterface
 
 			double unitedInfraReal
 				= Double.IsInfinity(unitedInfra)
-				? (band1.infraReal < band2.infraReal ? band1.infraReal : band2.infraReal) 
+				? (Double.IsNaN(band2.infraReal) || band1.infraReal < band2.infraReal ? band1.infraReal : band2.infraReal) 
 				: unitedInfra;
 
 			// 2) unite Supra (& SupraReal)
@@ -141,7 +141,7 @@ namespace Agilent.B1500.Analysis.Methods.ServiceInterface
 				
 			double unitedSupraReal
 				= Double.IsInfinity(unitedSupra)
-				? (band1.supraReal > band2.supraReal ? band1.supraReal : band2.supraReal) 
+				? (Double.IsNaN(band2.supraReal) || band1.supraReal > band2.supraReal ? band1.supraReal : band2.supraReal) 
 				: unitedSupra;
 
 			// 3) unite them
