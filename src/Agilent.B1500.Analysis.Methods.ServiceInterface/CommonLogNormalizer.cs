@@ -158,7 +158,7 @@ namespace Agilent.B1500.Analysis.Methods.ServiceInterface
 				}
 				else
 				{
-					return 0.5;
+					return CENTER_POINT;
 				}
 			}
 			double normalized = (Math.Log10(Math.Abs(value)) - this.logStart) / (this.logEnd - this.logStart);
