@@ -173,8 +173,7 @@ namespace Agilent.B1500.Analysis.Methods.ServiceInterface
 				}
 			}
 
-			double normalized = (value - start) / (end - start);
-			return normalized;
+			return (value - start) / (end - start);
 			
 		}
 		private double DenormalizeImpl(double value)
